@@ -18,13 +18,14 @@ namespace ConsoleXml {
 			xml.trasformazione+=new XmlUtility.XmlEventHandler(OnFinishTrans);
 			xml.Transform();
 			}
-			catch (Exception) {
-				Console.WriteLine("[Generic error] usage: fileXML fileXSL fileOutput" );
+			catch (Exception ex) {
+				Console.WriteLine("[Generic error] usage: fileXML fileXSL fileOutput\n"+ex.Message);
+				Environment.ExitCode=-1;
 			}
 		}
 		private static void OnFinishTrans(object sender, XmlEventArgs  args) {
 			if (args.Result) Console.WriteLine("\nTrasformation Complete!\n");
-			else Console.WriteLine("\nTrasformation Error!\n"+args.Message+"\n"+args.MessageException);
+			else { Console.WriteLine("\nTrasformation Error!\n"+args.Message+"\n"+args.MessageException); Environment.ExitCode=-1; }
 		}
 	}
 }

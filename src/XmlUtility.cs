@@ -21,7 +21,7 @@ namespace XmlLib {
 				args.Message="Stylesheet "+fileXsl+" on "+fileXml+" failed";
 				args.MessageException=ex.Message;
 			}
-			if (trasformazione!=null) trasformazione(this,args);
+			trasformazione?.Invoke(this,args);
 		}
 	}
 }
